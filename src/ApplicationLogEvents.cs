@@ -208,18 +208,10 @@ namespace Tallerel
         public static ApplicationLogEvents PrinterNotFound { get { return new ApplicationLogEvents(123);} }
         public static ApplicationLogEvents VisitorSelfRegistrationNotFound { get { return new ApplicationLogEvents(124);} }
         /// <summary>
-        /// Also a mutable static field rather than a getter; it holds code 125, the same code as
-        /// CantDeleteBookingIsLocked below.
+        /// Also a mutable static field rather than a getter.
         /// </summary>
         public static ApplicationLogEvents DeletedOrphanaedMeeting = new ApplicationLogEvents(125);
-        /// <summary>
-        /// Holds code 126, the same code as CantDeleteBookingIsInThePast below, so the two cannot
-        /// be told apart in the log.
-        /// </summary>
         public static ApplicationLogEvents FailedToUnlinkMeetingFromOutlook = new ApplicationLogEvents(126);
-        /// <summary>
-        /// Holds code 127, the same code as CantDeleteBookingIsInPreperation below.
-        /// </summary>
         public static ApplicationLogEvents O365AddinInitializedFromOldManifest = new ApplicationLogEvents(127);
         
         public static ApplicationLogEvents FailedSamlResponseLoggingFailed { get { return new ApplicationLogEvents(128);} }
@@ -238,12 +230,12 @@ namespace Tallerel
         public static ApplicationLogEvents OnPremDelayedAnonymizationScripts { get { return new ApplicationLogEvents(136);} }
         public static ApplicationLogEvents OnPremBookingEffectiveTimeMigrationScript { get { return new ApplicationLogEvents(137);} }
         // Can't delete a booking because it is locked
-        public static ApplicationLogEvents CantDeleteBookingIsLocked = new ApplicationLogEvents(125);
+        public static ApplicationLogEvents CantDeleteBookingIsLocked = new ApplicationLogEvents(138);
 
         // Can't delete a booking because it is past dated
-        public static ApplicationLogEvents CantDeleteBookingIsInThePast = new ApplicationLogEvents(126);
+        public static ApplicationLogEvents CantDeleteBookingIsInThePast = new ApplicationLogEvents(139);
 
         // Can't delete a booking because it is in preparation
-        public static ApplicationLogEvents CantDeleteBookingIsInPreperation = new ApplicationLogEvents(127);
+        public static ApplicationLogEvents CantDeleteBookingIsInPreperation = new ApplicationLogEvents(140);
     }
 }

@@ -31,7 +31,7 @@ namespace Tallerel
         {
             if ((object)lhs == null)
             {
-                return false;
+                return (object)rhs == null;
             }
             return lhs.Equals(rhs);
         }

@@ -28,6 +28,12 @@ namespace Tallerel.Tests
             Assert.Equal("EWS-5", text);
             Assert.False(first.Equals("EWS-5"));
             Assert.False(first.Equals(null));
+            Assert.False(first == null);
+
+            LogEventType none = null;
+            Assert.True(none == null);
+            Assert.False(none != null);
+            Assert.True(none != first);
 
             var counts = new Dictionary<LogEventType, int> { [first] = 1 };
             counts[second]++;
